@@ -1,0 +1,182 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace mountainsLib {
+
+    /// <summary>AddonTypeEnum</summary>
+    public enum AddonType
+    {
+        /// <summary>
+        /// Negative sentinel kept apart from the valid add-on kinds, which count up from 0.
+        /// </summary>
+        kAddonUnknown = -1,
+        kAddonOperator = 0,
+        kAddonReserve = 1,
+        kAddonParameter = 2,
+        kAddonFileFormat = 3,
+    }
+
+
+    /// <summary>AxisTypeEnum</summary>
+    public enum AxisType
+    {
+        /// <summary>
+        /// Valid axes start at 1, so 0 is not a member of this enum.
+        /// </summary>
+        INVALID_AXIS = -1,
+        X_AXIS = 1,
+        Y_AXIS = 2,
+        Z_AXIS = 3,
+        T_AXIS = 4,
+        Z_APPROACH_AXIS = 5,
+        Z_RETRACT_AXIS = 6,
+        R_AXIS = 7,
+        THETA_AXIS = 8,
+        W_AXIS = 9,
+        P_AXIS = 10,
+    }
+
+
+    /// <summary>BankItemSourceEnum</summary>
+    public enum BankItemSource
+    {
+        /// <summary>
+        /// Values start at 1, so a zero-initialised BankItemSource matches no named member.
+        /// </summary>
+        BANK_ITEM_FROM_FILE = 1,
+        BANK_ITEM_FROM_OPERATOR = 2,
+        BANK_ITEM_FROM_STUDY = 3,
+    }
+
+
+    /// <summary>AddonParameterHandler Class</summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("6D19564C-90F4-41ED-AFE7-A050B25AAD02")]
+    public class AddonParameterHandlerClass : IAddonParameterHandler, AddonParameterHandler
+    {
+        /// <summary>
+        /// Runtime-implemented COM call dispatched to the member with DispId 3, with no managed
+        /// body.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void UpdateManager();
+    }
+
+
+    /// <summary>
+    /// Event sink for IMountainsEvents: each callback forwards to its delegate field and does
+    /// nothing when that field is null, so a callback with no subscriber returns without error.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)] 
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class IMountainsEvents_SinkHelper : IMountainsEvents
+    {
+        public IMountainsEvents_OnDocumentTitleChangedEventHandler m_OnDocumentTitleChangedDelegate;
+        public IMountainsEvents_OnDocumentModifiedEventHandler m_OnDocumentModifiedDelegate;
+        public IMountainsEvents_OnStatusTextChangedEventHandler m_OnStatusTextChangedDelegate;
+        public IMountainsEvents_OnSelectedStudiableChangedEventHandler m_OnSelectedStudiableChangedDelegate;
+        public IMountainsEvents_OnGetFullScreenStateEventHandler m_OnGetFullScreenStateDelegate;
+        public IMountainsEvents_OnChangeFullScreenStateEventHandler m_OnChangeFullScreenStateDelegate;
+        public IMountainsEvents_OnGetRunCommandFileHiddenEventHandler m_OnGetRunCommandFileHiddenDelegate;
+        public IMountainsEvents_OnGetShowSplashScreenEventHandler m_OnGetShowSplashScreenDelegate;
+        public IMountainsEvents_OnRunAcquisitionEventHandler m_OnRunAcquisitionDelegate;
+        public IMountainsEvents_OnHideLauncherSplashScreenEventHandler m_OnHideLauncherSplashScreenDelegate;
+        public IMountainsEvents_OnRestartAfterSettingsRestoreEventHandler m_OnRestartAfterSettingsRestoreDelegate;
+
+        /// <summary>
+        /// Connection-point cookie for this sink; it stays 0 until the sink is connected and is the
+        /// value needed to disconnect it later.
+        /// </summary>
+        public int m_dwCookie;
+
+        public void OnDocumentTitleChanged(System.String a)
+        {
+            if(m_OnDocumentTitleChangedDelegate != null)
+                m_OnDocumentTitleChangedDelegate(a);
+        }
+        public void OnDocumentModified(System.Boolean a)
+        {
+            if(m_OnDocumentModifiedDelegate != null)
+                m_OnDocumentModifiedDelegate(a);
+        }
+        public void OnStatusTextChanged(System.String a)
+        {
+            if(m_OnStatusTextChangedDelegate != null)
+                m_OnStatusTextChangedDelegate(a);
+        }
+        public void OnSelectedStudiableChanged(System.Int32 a)
+        {
+            if(m_OnSelectedStudiableChangedDelegate != null)
+                m_OnSelectedStudiableChangedDelegate(a);
+        }
+        /// <summary>
+        /// Both flags are passed by reference, so whatever the delegate writes is returned to the
+        /// caller; with no delegate they go back unchanged.
+        /// </summary>
+        public void OnGetFullScreenState(ref System.Boolean a, ref System.Boolean b)
+        {
+            if(m_OnGetFullScreenStateDelegate != null)
+                m_OnGetFullScreenStateDelegate(ref a, ref b);
+        }
+        /// <summary>
+        /// The first flag is input only, and only the second is written back to the caller.
+        /// </summary>
+        public void OnChangeFullScreenState(System.Boolean a, ref System.Boolean b)
+        {
+            if(m_OnChangeFullScreenStateDelegate != null)
+                m_OnChangeFullScreenStateDelegate(a, ref b);
+        }
+        public void OnGetRunCommandFileHidden(ref System.Boolean a, ref System.Boolean b)
+        {
+            if(m_OnGetRunCommandFileHiddenDelegate != null)
+                m_OnGetRunCommandFileHiddenDelegate(ref a, ref b);
+        }
+        public void OnGetShowSplashScreen(ref System.Boolean a, ref System.Boolean b)
+        {
+            if(m_OnGetShowSplashScreenDelegate != null)
+                m_OnGetShowSplashScreenDelegate(ref a, ref b);
+        }
+        /// <summary>
+        /// A delegate can report its result through this by-reference flag; with no subscriber the
+        /// flag is returned as it arrived.
+        /// </summary>
+        public void OnRunAcquisition(ref System.Boolean a)
+        {
+            if(m_OnRunAcquisitionDelegate != null)
+                m_OnRunAcquisitionDelegate(ref a);
+        }
+        public void OnHideLauncherSplashScreen(ref System.Boolean a)
+        {
+            if(m_OnHideLauncherSplashScreenDelegate != null)
+                m_OnHideLauncherSplashScreenDelegate(ref a);
+        }
+        public void OnRestartAfterSettingsRestore(ref System.Boolean a)
+        {
+            if(m_OnRestartAfterSettingsRestoreDelegate != null)
+                m_OnRestartAfterSettingsRestoreDelegate(ref a);
+        }
+
+        /// <summary>
+        /// Internal, so only code in this assembly can create sinks; every delegate starts null,
+        /// which makes an unsubscribed sink a no-op.
+        /// </summary>
+        internal IMountainsEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnDocumentTitleChangedDelegate = null;
+            m_OnDocumentModifiedDelegate = null;
+            m_OnStatusTextChangedDelegate = null;
+            m_OnSelectedStudiableChangedDelegate = null;
+            m_OnGetFullScreenStateDelegate = null;
+            m_OnChangeFullScreenStateDelegate = null;
+            m_OnGetRunCommandFileHiddenDelegate = null;
+            m_OnGetShowSplashScreenDelegate = null;
+            m_OnRunAcquisitionDelegate = null;
+            m_OnHideLauncherSplashScreenDelegate = null;
+            m_OnRestartAfterSettingsRestoreDelegate = null;
+        }
+    } // End of sink helper class
+} // End of namespace mountainsLib
