@@ -42,4 +42,35 @@ namespace mountainsLib
 
 		#endregion
 	}
+
+	/// <summary>
+	/// Creates studiables: matrices of a given kind and size, profiles, surfaces and parametric
+	/// profiles, or one read from a file. The DispIds are those of CoStudiableFactoryClass.
+	/// </summary>
+	[ComImport, Guid("A962B657-92DE-4FA9-8819-669B0B9E48BF"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+	public interface IStudiableFactory
+	{
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		IStudiable CreateMatrixStudiable([In] DSStudiableType type, [In] int XSize, [In] int YSize, [In] int TSize, [In] int PSize);
+
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		IMatrixStudiable CreateProfile([In] int XSize);
+
+		[DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		IMatrixStudiable CreateSurface([In] int XSize, [In] int YSize);
+
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		IParametricStudiable CreateParametricProfile([In] int GroupOfSections, [In] int Sections, [In] int Points);
+
+		[DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
+		IStudiable LoadStudiable([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] FileFormat FileFormat = FileFormat.IDFF_ALL_FILES, [In] MultiLayerOpeningMode openingMode = MultiLayerOpeningMode.ML_LOAD_ALL_LAYERS);
+	}
+
+	/// <summary>
+	/// The coclass interface: new CoStudiableFactory() creates a CoStudiableFactoryClass.
+	/// </summary>
+	[ComImport, Guid("A962B657-92DE-4FA9-8819-669B0B9E48BF"), CoClass(typeof(CoStudiableFactoryClass))]
+	public interface CoStudiableFactory : IStudiableFactory
+	{
+	}
 }

@@ -87,6 +87,75 @@ namespace mountainsLib
     }
 
     /// <summary>
+    /// The coclass interface of AddonParameterHandlerClass, so new AddonParameterHandler() creates
+    /// that class.
+    /// </summary>
+    [ComImport, Guid("A07C52BE-A91E-4C70-BB1A-71B324A614A9"), CoClass(typeof(AddonParameterHandlerClass))]
+    public interface AddonParameterHandler : IAddonParameterHandler
+    {
+    }
+
+    /// <summary>
+    /// A data set of the document, as the engine hands it out; it declares no member of its own.
+    /// </summary>
+    [ComImport, Guid("C9011715-5F03-43A7-BACA-5447B120DE7A"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IStudiable
+    {
+    }
+
+    /// <summary>
+    /// A studiable held as a matrix of X, Y, T and P sizes; a profile is one with only an X size.
+    /// </summary>
+    [ComImport, Guid("A850EEEA-05B0-41A4-B3E9-6E73E6C3867F"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IMatrixStudiable : IStudiable
+    {
+    }
+
+    /// <summary>
+    /// A studiable held as groups of sections of points, such as a parametric profile.
+    /// </summary>
+    [ComImport, Guid("B3276034-EF66-4E89-BD30-7097BC0A95A9"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IParametricStudiable : IStudiable
+    {
+    }
+
+    /// <summary>
+    /// One item of the bank, as IBank's element gives it.
+    /// </summary>
+    [ComImport, Guid("4BABF32B-C58B-4482-88C9-BA01303FA25A"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IBankItem
+    {
+    }
+
+    /// <summary>
+    /// Tests for the dongle and reads its infos; the DispIds are those of DongleToolsClass.
+    /// </summary>
+    [ComImport, Guid("6389E1AC-7C39-44C2-A721-E932B04D3A5C"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+    public interface IDongleTools
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        bool TestDonglePresence();
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void RetrieveDongleInfos(out TDONGLEINFOS pInfos, out int pHaspStatus);
+    }
+
+    /// <summary>
+    /// The coclass interface of DongleToolsClass, so new DongleTools() creates that class.
+    /// </summary>
+    [ComImport, Guid("6389E1AC-7C39-44C2-A721-E932B04D3A5C"), CoClass(typeof(DongleToolsClass))]
+    public interface DongleTools : IDongleTools
+    {
+    }
+
+    /// <summary>
+    /// The dongle's infos as RetrieveDongleInfos gives them back; no field is declared here.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct TDONGLEINFOS
+    {
+    }
+
+    /// <summary>
     /// Creatable coclass with no class interface; callers reach it only through its interfaces, so
     /// the member DispIds must match those interfaces.
     /// </summary>
@@ -546,5 +615,21 @@ namespace mountainsLib
         /// </summary>
         IDFF_FIRST_ADDON = 0xf4240,
         IDFF_LAST_ADDON = 0x1e847f
+    }
+
+    /// <summary>
+    /// How a file that holds several layers is opened; zero, the default, loads every layer.
+    /// </summary>
+    public enum MultiLayerOpeningMode
+    {
+        ML_LOAD_ALL_LAYERS = 0
+    }
+
+    /// <summary>
+    /// The engine's user-interface elements. No value is named here: callers pass the engine's
+    /// numbers, cast to UIElement.
+    /// </summary>
+    public enum UIElement
+    {
     }
 }
