@@ -22,6 +22,12 @@ namespace Example
             var engine = new Engine();
             IMountains mountains = engine;
             IStudiableFactory factory = new StudiableFactory();
+            var events = new IMountainsEvents_EventProvider(engine);
+            events.OnDocumentTitleChanged += title => Console.WriteLine($"  event OnDocumentTitleChanged: {title}");
+            events.OnDocumentModified += modified => Console.WriteLine($"  event OnDocumentModified: {modified}");
+            events.OnSelectedStudiableChanged += index => Console.WriteLine($"  event OnSelectedStudiableChanged: {index}");
+            events.OnStatusTextChanged += status => Console.WriteLine($"  event OnStatusTextChanged: {status}");
+            events.OnGetFullScreenState += (ref bool fullScreen, ref bool success) => { fullScreen = true; success = true; };
 
             Show("LoadStudiable", mountains.LoadStudiable(studiableFile, FileFormat.IDFF_ALL_FILES, MultiLayerOpeningMode.ML_LOAD_ALL_LAYERS));
             Show("LoadStudiable", mountains.LoadStudiable(studiableFile, FileFormat.IDFF_ALL_FILES, MultiLayerOpeningMode.ML_LOAD_ALL_LAYERS));
@@ -53,6 +59,10 @@ namespace Example
             Show("TestDonglePresence", dongle.TestDonglePresence());
             dongle.RetrieveDongleInfos(out _, out int status);
             Console.WriteLine($"RetrieveDongleInfos: status {status}");
+
+            bool full = false, handled = false;
+            engine.Raise(sink => sink.OnGetFullScreenState(ref full, ref handled));
+            Console.WriteLine($"OnGetFullScreenState came back: full screen {full}, success {handled}");
             return 0;
         }
 

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 namespace mountainsLib {
 
     /// <summary>AddonTypeEnum</summary>
@@ -179,4 +181,105 @@ namespace mountainsLib {
             m_OnRestartAfterSettingsRestoreDelegate = null;
         }
     } // End of sink helper class
+
+    /// <summary>
+    /// Event provider for IMountainsEvents: adding a handler creates a sink that holds it and
+    /// advises that sink on the engine's IMountainsEvents connection point; removing the handler
+    /// unadvises the sink that holds it.
+    /// </summary>
+    public sealed class IMountainsEvents_EventProvider
+    {
+        private readonly IConnectionPoint m_ConnectionPoint;
+        private readonly List<IMountainsEvents_SinkHelper> m_aEventSinkHelpers = new List<IMountainsEvents_SinkHelper>();
+
+        /// <summary>
+        /// The engine object must be a connection point container with an IMountainsEvents
+        /// connection point.
+        /// </summary>
+        public IMountainsEvents_EventProvider(object engine)
+        {
+            Guid riid = typeof(IMountainsEvents).GUID;
+            ((IConnectionPointContainer)engine).FindConnectionPoint(ref riid, out m_ConnectionPoint);
+        }
+
+        public event IMountainsEvents_OnDocumentTitleChangedEventHandler OnDocumentTitleChanged
+        {
+            add { Advise(sink => sink.m_OnDocumentTitleChangedDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnDocumentTitleChangedDelegate == value); }
+        }
+        public event IMountainsEvents_OnDocumentModifiedEventHandler OnDocumentModified
+        {
+            add { Advise(sink => sink.m_OnDocumentModifiedDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnDocumentModifiedDelegate == value); }
+        }
+        public event IMountainsEvents_OnStatusTextChangedEventHandler OnStatusTextChanged
+        {
+            add { Advise(sink => sink.m_OnStatusTextChangedDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnStatusTextChangedDelegate == value); }
+        }
+        public event IMountainsEvents_OnSelectedStudiableChangedEventHandler OnSelectedStudiableChanged
+        {
+            add { Advise(sink => sink.m_OnSelectedStudiableChangedDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnSelectedStudiableChangedDelegate == value); }
+        }
+        public event IMountainsEvents_OnGetFullScreenStateEventHandler OnGetFullScreenState
+        {
+            add { Advise(sink => sink.m_OnGetFullScreenStateDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnGetFullScreenStateDelegate == value); }
+        }
+        public event IMountainsEvents_OnChangeFullScreenStateEventHandler OnChangeFullScreenState
+        {
+            add { Advise(sink => sink.m_OnChangeFullScreenStateDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnChangeFullScreenStateDelegate == value); }
+        }
+        public event IMountainsEvents_OnGetRunCommandFileHiddenEventHandler OnGetRunCommandFileHidden
+        {
+            add { Advise(sink => sink.m_OnGetRunCommandFileHiddenDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnGetRunCommandFileHiddenDelegate == value); }
+        }
+        public event IMountainsEvents_OnGetShowSplashScreenEventHandler OnGetShowSplashScreen
+        {
+            add { Advise(sink => sink.m_OnGetShowSplashScreenDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnGetShowSplashScreenDelegate == value); }
+        }
+        public event IMountainsEvents_OnRunAcquisitionEventHandler OnRunAcquisition
+        {
+            add { Advise(sink => sink.m_OnRunAcquisitionDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnRunAcquisitionDelegate == value); }
+        }
+        public event IMountainsEvents_OnHideLauncherSplashScreenEventHandler OnHideLauncherSplashScreen
+        {
+            add { Advise(sink => sink.m_OnHideLauncherSplashScreenDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnHideLauncherSplashScreenDelegate == value); }
+        }
+        public event IMountainsEvents_OnRestartAfterSettingsRestoreEventHandler OnRestartAfterSettingsRestore
+        {
+            add { Advise(sink => sink.m_OnRestartAfterSettingsRestoreDelegate = value); }
+            remove { Unadvise(sink => sink.m_OnRestartAfterSettingsRestoreDelegate == value); }
+        }
+
+        /// <summary>
+        /// Creates a sink, lets the event set its delegate field, and advises it into m_dwCookie.
+        /// </summary>
+        private void Advise(Action<IMountainsEvents_SinkHelper> setDelegate)
+        {
+            IMountainsEvents_SinkHelper sink = new IMountainsEvents_SinkHelper();
+            setDelegate(sink);
+            m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            m_aEventSinkHelpers.Add(sink);
+        }
+
+        /// <summary>
+        /// Unadvises and drops the first kept sink that holds the delegate; a delegate that was
+        /// never added finds no sink and changes nothing.
+        /// </summary>
+        private void Unadvise(Predicate<IMountainsEvents_SinkHelper> holdsDelegate)
+        {
+            IMountainsEvents_SinkHelper sink = m_aEventSinkHelpers.Find(holdsDelegate);
+            if(sink == null)
+                return;
+            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            m_aEventSinkHelpers.Remove(sink);
+        }
+    } // End of event provider class
 } // End of namespace mountainsLib
