@@ -205,57 +205,57 @@ namespace mountainsLib {
         public event IMountainsEvents_OnDocumentTitleChangedEventHandler OnDocumentTitleChanged
         {
             add { Advise(sink => sink.m_OnDocumentTitleChangedDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnDocumentTitleChangedDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnDocumentTitleChangedDelegate == value); }
         }
         public event IMountainsEvents_OnDocumentModifiedEventHandler OnDocumentModified
         {
             add { Advise(sink => sink.m_OnDocumentModifiedDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnDocumentModifiedDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnDocumentModifiedDelegate == value); }
         }
         public event IMountainsEvents_OnStatusTextChangedEventHandler OnStatusTextChanged
         {
             add { Advise(sink => sink.m_OnStatusTextChangedDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnStatusTextChangedDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnStatusTextChangedDelegate == value); }
         }
         public event IMountainsEvents_OnSelectedStudiableChangedEventHandler OnSelectedStudiableChanged
         {
             add { Advise(sink => sink.m_OnSelectedStudiableChangedDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnSelectedStudiableChangedDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnSelectedStudiableChangedDelegate == value); }
         }
         public event IMountainsEvents_OnGetFullScreenStateEventHandler OnGetFullScreenState
         {
             add { Advise(sink => sink.m_OnGetFullScreenStateDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnGetFullScreenStateDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnGetFullScreenStateDelegate == value); }
         }
         public event IMountainsEvents_OnChangeFullScreenStateEventHandler OnChangeFullScreenState
         {
             add { Advise(sink => sink.m_OnChangeFullScreenStateDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnChangeFullScreenStateDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnChangeFullScreenStateDelegate == value); }
         }
         public event IMountainsEvents_OnGetRunCommandFileHiddenEventHandler OnGetRunCommandFileHidden
         {
             add { Advise(sink => sink.m_OnGetRunCommandFileHiddenDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnGetRunCommandFileHiddenDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnGetRunCommandFileHiddenDelegate == value); }
         }
         public event IMountainsEvents_OnGetShowSplashScreenEventHandler OnGetShowSplashScreen
         {
             add { Advise(sink => sink.m_OnGetShowSplashScreenDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnGetShowSplashScreenDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnGetShowSplashScreenDelegate == value); }
         }
         public event IMountainsEvents_OnRunAcquisitionEventHandler OnRunAcquisition
         {
             add { Advise(sink => sink.m_OnRunAcquisitionDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnRunAcquisitionDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnRunAcquisitionDelegate == value); }
         }
         public event IMountainsEvents_OnHideLauncherSplashScreenEventHandler OnHideLauncherSplashScreen
         {
             add { Advise(sink => sink.m_OnHideLauncherSplashScreenDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnHideLauncherSplashScreenDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnHideLauncherSplashScreenDelegate == value); }
         }
         public event IMountainsEvents_OnRestartAfterSettingsRestoreEventHandler OnRestartAfterSettingsRestore
         {
             add { Advise(sink => sink.m_OnRestartAfterSettingsRestoreDelegate = value); }
-            remove { Unadvise(sink => sink.m_OnRestartAfterSettingsRestoreDelegate == value); }
+            remove { Unadvise(value, sink => sink.m_OnRestartAfterSettingsRestoreDelegate == value); }
         }
 
         /// <summary>
@@ -271,11 +271,11 @@ namespace mountainsLib {
 
         /// <summary>
         /// Unadvises and drops the first kept sink that holds the delegate; a delegate that was
-        /// never added finds no sink and changes nothing.
+        /// never added, or null, finds no sink and changes nothing.
         /// </summary>
-        private void Unadvise(Predicate<IMountainsEvents_SinkHelper> holdsDelegate)
+        private void Unadvise(Delegate value, Predicate<IMountainsEvents_SinkHelper> holdsDelegate)
         {
-            IMountainsEvents_SinkHelper sink = m_aEventSinkHelpers.Find(holdsDelegate);
+            IMountainsEvents_SinkHelper sink = value == null ? null : m_aEventSinkHelpers.Find(holdsDelegate);
             if(sink == null)
                 return;
             m_ConnectionPoint.Unadvise(sink.m_dwCookie);

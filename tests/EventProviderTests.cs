@@ -53,6 +53,7 @@ namespace mountainsLib.Tests
             engine.Raise(sink => sink.OnRunAcquisition(ref ok));
 
             events.OnRunAcquisition -= handler;
+            events.OnDocumentModified -= null;
             engine.Raise(sink => sink.OnRunAcquisition(ref ok));
 
             Assert.Equal(1, calls);
