@@ -94,71 +94,71 @@ namespace mountainsLib {
         /// </summary>
         public int m_dwCookie;
 
-        public void OnDocumentTitleChanged(System.String a)
+        public void OnDocumentTitleChanged(System.String title)
         {
             if(m_OnDocumentTitleChangedDelegate != null)
-                m_OnDocumentTitleChangedDelegate(a);
+                m_OnDocumentTitleChangedDelegate(title);
         }
-        public void OnDocumentModified(System.Boolean a)
+        public void OnDocumentModified(System.Boolean modified)
         {
             if(m_OnDocumentModifiedDelegate != null)
-                m_OnDocumentModifiedDelegate(a);
+                m_OnDocumentModifiedDelegate(modified);
         }
-        public void OnStatusTextChanged(System.String a)
+        public void OnStatusTextChanged(System.String status)
         {
             if(m_OnStatusTextChangedDelegate != null)
-                m_OnStatusTextChangedDelegate(a);
+                m_OnStatusTextChangedDelegate(status);
         }
-        public void OnSelectedStudiableChanged(System.Int32 a)
+        public void OnSelectedStudiableChanged(System.Int32 BankIndex)
         {
             if(m_OnSelectedStudiableChangedDelegate != null)
-                m_OnSelectedStudiableChangedDelegate(a);
+                m_OnSelectedStudiableChangedDelegate(BankIndex);
         }
         /// <summary>
         /// Both flags are passed by reference, so whatever the delegate writes is returned to the
         /// caller; with no delegate they go back unchanged.
         /// </summary>
-        public void OnGetFullScreenState(ref System.Boolean a, ref System.Boolean b)
+        public void OnGetFullScreenState(ref System.Boolean bFullScreen, ref System.Boolean bSuccess)
         {
             if(m_OnGetFullScreenStateDelegate != null)
-                m_OnGetFullScreenStateDelegate(ref a, ref b);
+                m_OnGetFullScreenStateDelegate(ref bFullScreen, ref bSuccess);
         }
         /// <summary>
         /// The first flag is input only, and only the second is written back to the caller.
         /// </summary>
-        public void OnChangeFullScreenState(System.Boolean a, ref System.Boolean b)
+        public void OnChangeFullScreenState(System.Boolean bFullScreen, ref System.Boolean bSuccess)
         {
             if(m_OnChangeFullScreenStateDelegate != null)
-                m_OnChangeFullScreenStateDelegate(a, ref b);
+                m_OnChangeFullScreenStateDelegate(bFullScreen, ref bSuccess);
         }
-        public void OnGetRunCommandFileHidden(ref System.Boolean a, ref System.Boolean b)
+        public void OnGetRunCommandFileHidden(ref System.Boolean bRunCommandFileHidden, ref System.Boolean bSuccess)
         {
             if(m_OnGetRunCommandFileHiddenDelegate != null)
-                m_OnGetRunCommandFileHiddenDelegate(ref a, ref b);
+                m_OnGetRunCommandFileHiddenDelegate(ref bRunCommandFileHidden, ref bSuccess);
         }
-        public void OnGetShowSplashScreen(ref System.Boolean a, ref System.Boolean b)
+        public void OnGetShowSplashScreen(ref System.Boolean bShowSplashScreen, ref System.Boolean bSuccess)
         {
             if(m_OnGetShowSplashScreenDelegate != null)
-                m_OnGetShowSplashScreenDelegate(ref a, ref b);
+                m_OnGetShowSplashScreenDelegate(ref bShowSplashScreen, ref bSuccess);
         }
         /// <summary>
         /// A delegate can report its result through this by-reference flag; with no subscriber the
         /// flag is returned as it arrived.
         /// </summary>
-        public void OnRunAcquisition(ref System.Boolean a)
+        public void OnRunAcquisition(ref System.Boolean bSuccess)
         {
             if(m_OnRunAcquisitionDelegate != null)
-                m_OnRunAcquisitionDelegate(ref a);
+                m_OnRunAcquisitionDelegate(ref bSuccess);
         }
-        public void OnHideLauncherSplashScreen(ref System.Boolean a)
+        public void OnHideLauncherSplashScreen(ref System.Boolean bSuccess)
         {
             if(m_OnHideLauncherSplashScreenDelegate != null)
-                m_OnHideLauncherSplashScreenDelegate(ref a);
+                m_OnHideLauncherSplashScreenDelegate(ref bSuccess);
         }
-        public void OnRestartAfterSettingsRestore(ref System.Boolean a)
+        public void OnRestartAfterSettingsRestore(ref System.Boolean bSuccess)
         {
             if(m_OnRestartAfterSettingsRestoreDelegate != null)
-                m_OnRestartAfterSettingsRestoreDelegate(ref a);
+                m_OnRestartAfterSettingsRestoreDelegate(ref bSuccess);
         }
 
         /// <summary>
