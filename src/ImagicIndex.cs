@@ -196,11 +196,7 @@ namespace mountainsLib
         kDSIllustrationUserInformation = 0x101,
         kDSIllustrationLastOperatorSummary = 0x102,
         kDSIllustrationTrackingResult = 0x103,
-        /// <summary>
-        /// Some values are written in decimal (260, 270, 280, 770, 780) among hex ones; they are
-        /// still consecutive within their block (260 = 0x104).
-        /// </summary>
-        kDSIllustrationTableOfResults = 260,
+        kDSIllustrationTableOfResults = 0x104,
         kDSIllustrationHistory = 0x105,
         kDSIllustrationAboutMeasurement = 0x106,
         kDSIllustrationLegend = 0x107,
@@ -210,7 +206,7 @@ namespace mountainsLib
         kDSIllustrationText = 0x10b,
         kDSIllustrationHeaderAuthorName = 0x10c,
         kDSIllustrationHeaderDocTitle = 0x10d,
-        kDSIllustrationHeaderFrameID = 270,
+        kDSIllustrationHeaderFrameID = 0x10e,
         kDSIllustrationHeaderAuthorNameTitle = 0x10f,
         kDSIllustrationHeaderDocTitleTitle = 0x110,
         kDSIllustrationHeaderFrameIDTitle = 0x111,
@@ -220,7 +216,7 @@ namespace mountainsLib
         kDSIllustrationBitmapLogo = 0x115,
         kDSIllustrationBitmapVideoImage = 0x116,
         kDSIllustrationCircle = 0x117,
-        kDSIllustrationArrow = 280,
+        kDSIllustrationArrow = 0x118,
         kDSIllustrationFreeArrow = 0x119,
         kDSIllustrationButtonRes = 0x11a,
         kDSIllustrationContourAnalysis = 0x11b,
@@ -239,7 +235,7 @@ namespace mountainsLib
         kDSStudyProfileBegin = 0x300,
         kDSStudyProfileView = 0x300,
         kDSStudyProfileRWFiltered = 0x301,
-        kDSStudyProfileAbottCurve = 770,
+        kDSStudyProfileAbottCurve = 0x302,
         kDSStudyProfileInteractiveAbottCurve = 0x303,
         kDSStudyProfileFractalAnalysis = 0x304,
         kDSStudyProfileMorphologicalEnvelopes = 0x305,
@@ -249,7 +245,7 @@ namespace mountainsLib
         kDSStudyProfileRkCalculationProfiles = 0x309,
         kDSStudyProfileObsoleteContourAnalysis = 0x30a,
         kDSStudyProfileContourAnalysis = 0x30b,
-        kDSStudyProfileMeasurement = 780,
+        kDSStudyProfileMeasurement = 0x30c,
         kDSStudyProfileStepHeightMeasurement = 0x30d,
         kDSStudyProfileSummitMeasurement = 0x30e,
         kDSStudyProfileHolesAndPeaksMeasurement = 0x30f,
@@ -486,7 +482,7 @@ namespace mountainsLib
         IDFF_KLAT_XML_DISC = 0x4d,
         IDFF_KLAT_AMB3D = 0x4e,
         IDFF_KLAT_ASDXP_PRO = 0x4f,
-        IDFF_KLAT_WLI = 80,
+        IDFF_KLAT_WLI = 0x50,
         IDFF_RODEN_RD2 = 0x51,
         IDFF_RODEN_RD3 = 0x52,
         IDFF_GFM_FD2_FD3 = 0x5b,
@@ -613,8 +609,8 @@ namespace mountainsLib
         /// range check against both bounds tells an add-on format from a built-in one. That span
         /// holds 1,000,000 to 1,999,999, one million codes.
         /// </summary>
-        IDFF_FIRST_ADDON = 0xf4240,
-        IDFF_LAST_ADDON = 0x1e847f
+        IDFF_FIRST_ADDON = 1000000,
+        IDFF_LAST_ADDON = 1999999
     }
 
     /// <summary>
