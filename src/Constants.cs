@@ -390,7 +390,7 @@ namespace mountainsLib
 		/// This value is set explicitly rather than following on. ComponentExtraction ends at
 		/// 0x1509, so 0x150A through 0x150F have no name, yet a Begin..End test still accepts them.
 		/// </summary>
-		kDSOperatorHyperSpectralOffsetBias					= 0x1500+16,
+		kDSOperatorHyperSpectralOffsetBias					= kDSOperatorHyperSpectralBegin+16,
 		kDSOperatorHyperSpectralEnd							= kDSOperatorHyperSpectralOffsetBias	,
 
 		kDSOperatorRoundnessProfileBegin					= 0x1600,
