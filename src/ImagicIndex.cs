@@ -162,7 +162,6 @@ namespace mountainsLib
     [ComImport, Guid("605240EF-A715-4A9B-8336-EA34C5AA1541"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DongleToolsClass : IDongleTools, DongleTools
     {
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         public virtual extern void RetrieveDongleInfos(out TDONGLEINFOS pInfos, out int pHaspStatus);
         /// <summary>
