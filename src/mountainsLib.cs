@@ -94,22 +94,22 @@ namespace mountainsLib {
         /// </summary>
         public int m_dwCookie;
 
-        public void OnDocumentTitleChanged(System.String title)
+        public void OnDocumentTitleChanged(string title)
         {
             if(m_OnDocumentTitleChangedDelegate != null)
                 m_OnDocumentTitleChangedDelegate(title);
         }
-        public void OnDocumentModified(System.Boolean modified)
+        public void OnDocumentModified(bool modified)
         {
             if(m_OnDocumentModifiedDelegate != null)
                 m_OnDocumentModifiedDelegate(modified);
         }
-        public void OnStatusTextChanged(System.String status)
+        public void OnStatusTextChanged(string status)
         {
             if(m_OnStatusTextChangedDelegate != null)
                 m_OnStatusTextChangedDelegate(status);
         }
-        public void OnSelectedStudiableChanged(System.Int32 BankIndex)
+        public void OnSelectedStudiableChanged(int BankIndex)
         {
             if(m_OnSelectedStudiableChangedDelegate != null)
                 m_OnSelectedStudiableChangedDelegate(BankIndex);
@@ -118,7 +118,7 @@ namespace mountainsLib {
         /// Both flags are passed by reference, so whatever the delegate writes is returned to the
         /// caller; with no delegate they go back unchanged.
         /// </summary>
-        public void OnGetFullScreenState(ref System.Boolean bFullScreen, ref System.Boolean bSuccess)
+        public void OnGetFullScreenState(ref bool bFullScreen, ref bool bSuccess)
         {
             if(m_OnGetFullScreenStateDelegate != null)
                 m_OnGetFullScreenStateDelegate(ref bFullScreen, ref bSuccess);
@@ -126,17 +126,17 @@ namespace mountainsLib {
         /// <summary>
         /// The first flag is input only, and only the second is written back to the caller.
         /// </summary>
-        public void OnChangeFullScreenState(System.Boolean bFullScreen, ref System.Boolean bSuccess)
+        public void OnChangeFullScreenState(bool bFullScreen, ref bool bSuccess)
         {
             if(m_OnChangeFullScreenStateDelegate != null)
                 m_OnChangeFullScreenStateDelegate(bFullScreen, ref bSuccess);
         }
-        public void OnGetRunCommandFileHidden(ref System.Boolean bRunCommandFileHidden, ref System.Boolean bSuccess)
+        public void OnGetRunCommandFileHidden(ref bool bRunCommandFileHidden, ref bool bSuccess)
         {
             if(m_OnGetRunCommandFileHiddenDelegate != null)
                 m_OnGetRunCommandFileHiddenDelegate(ref bRunCommandFileHidden, ref bSuccess);
         }
-        public void OnGetShowSplashScreen(ref System.Boolean bShowSplashScreen, ref System.Boolean bSuccess)
+        public void OnGetShowSplashScreen(ref bool bShowSplashScreen, ref bool bSuccess)
         {
             if(m_OnGetShowSplashScreenDelegate != null)
                 m_OnGetShowSplashScreenDelegate(ref bShowSplashScreen, ref bSuccess);
@@ -145,17 +145,17 @@ namespace mountainsLib {
         /// A delegate can report its result through this by-reference flag; with no subscriber the
         /// flag is returned as it arrived.
         /// </summary>
-        public void OnRunAcquisition(ref System.Boolean bSuccess)
+        public void OnRunAcquisition(ref bool bSuccess)
         {
             if(m_OnRunAcquisitionDelegate != null)
                 m_OnRunAcquisitionDelegate(ref bSuccess);
         }
-        public void OnHideLauncherSplashScreen(ref System.Boolean bSuccess)
+        public void OnHideLauncherSplashScreen(ref bool bSuccess)
         {
             if(m_OnHideLauncherSplashScreenDelegate != null)
                 m_OnHideLauncherSplashScreenDelegate(ref bSuccess);
         }
-        public void OnRestartAfterSettingsRestore(ref System.Boolean bSuccess)
+        public void OnRestartAfterSettingsRestore(ref bool bSuccess)
         {
             if(m_OnRestartAfterSettingsRestoreDelegate != null)
                 m_OnRestartAfterSettingsRestoreDelegate(ref bSuccess);
